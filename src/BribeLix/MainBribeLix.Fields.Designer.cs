@@ -2,6 +2,19 @@ namespace BribeLix
 {
     public partial class MainBribeLix
     {
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private System.ComponentModel.IContainer components = null;
         private System.IO.Ports.SerialPort serialPort1;
         private System.Windows.Forms.Timer tmrSetTime;

@@ -35,7 +35,7 @@ namespace Generator
         public int WarmUpProgress;
         public int RadCheckReading;
         readonly Stopwatch primary = new Stopwatch(), backup = new Stopwatch(), warmUp = new Stopwatch();
-        bool xrayOn, warming, quickWarmUp;
+        bool xrayOn, simulating, warming, quickWarmUp;
         readonly object gate = new object();
         TcpListener listener;
 
@@ -110,7 +110,7 @@ namespace Generator
                 xrayOn = false;
                 CurStatus |= ST_BACKUP_TIMER;
             }
-            if (xrayOn && !(Key && HvOk && Applicator > 0))
+            if (xrayOn && !simulating && !(Key && HvOk && Applicator > 0))
             {
                 Halt();
                 CurStatus |= ST_INTERLOCK;
@@ -132,8 +132,9 @@ namespace Generator
             backup.Stop();
         }
 
-        void BeginExposure()
+        void BeginExposure(bool simulate)
         {
+            simulating = simulate;
             primary.Reset();
             backup.Reset();
             xrayOn = true;
@@ -164,9 +165,14 @@ namespace Generator
                     case SET_TIME: SetTimeMs = BitConverter.ToUInt32(msg, 1); break;
                     case START:
                         // Refused (reply byte 1 = 0) unless armed, applicator on and HV OK.
-                        if (Key && HvOk && Applicator > 0 && SetTimeMs > 0 && !warming) { BeginExposure(); r[1] = 1; }
+                        if (Key && HvOk && Applicator > 0 && SetTimeMs > 0 && !warming) { BeginExposure(false); r[1] = 1; }
                         break;
-                    case SIMULATE_XRAY: BeginExposure(); r[1] = 1; break;
+                    case SIMULATE_XRAY:
+                        // Runs without the interlocks, for its set time or else a minute.
+                        if (SetTimeMs == 0) SetTimeMs = 60000;
+                        BeginExposure(true);
+                        r[1] = 1;
+                        break;
                     case STOP: Halt(); break;
                     case RESET_STATUS: CurStatus = 0; CfsStatus = 0; Update(); break;
                     case WARM_UP: warming = true; quickWarmUp = msg[1] != 0; WarmUpProgress = 0; warmUp.Restart(); break;
