@@ -89,7 +89,7 @@ namespace BribeLix
             if (exposureRunning || (status != null && status.XrayOn))
             {
                 link.StopXray();
-                EndExposure(true);
+                EndExposure();
             }
             db.Log("console closed");
         }
@@ -199,15 +199,15 @@ namespace BribeLix
             db.Log(string.Format("x-ray on: {0} kV, {1:0.00} min", selectedKv, run));
         }
 
-        /// <summary>Ends the running exposure: stopped shows what remains, completed is recorded.</summary>
-        private void EndExposure(bool stopped)
+        /// <summary>Ends the running exposure: one cut short shows what remains, a complete one is recorded.</summary>
+        private void EndExposure()
         {
             timer.Stop();
             exposureRunning = false;
             DeviceStatus last = link.ReadStatus() ?? status;
             double given = resumedFrom + (last == null ? 0 : last.PrimaryMs / 60000.0);
             double backup = last == null ? 0 : last.BackupMs / 60000.0;
-            if (stopped && given < setTime - 0.001)
+            if (given < setTime - 0.001)
             {
                 remainingTime = Math.Round(setTime - given, 2);
                 lblRestartResumeMessage.Text = string.Format("INTERRUPTED - {0:0.00} MIN REMAINING", remainingTime);
@@ -328,7 +328,7 @@ namespace BribeLix
             lblE.Text = (now.PrimaryMs / 60000.0).ToString("0.00");
             lblB.Text = (now.BackupMs / 60000.0).ToString("0.00");
             lblSRT_30.Text = (DoseRate() * given).ToString("0");
-            if (!now.XrayOn) EndExposure(false);
+            if (!now.XrayOn) EndExposure();
         }
 
         private void pbxStop_MouseDown(object sender, MouseEventArgs e)
@@ -341,7 +341,7 @@ namespace BribeLix
         {
             pbxStop.Image = Resources.StopUp;
             tmr100msCountStartPress.Stop();
-            if (exposureRunning) EndExposure(true);
+            if (exposureRunning) EndExposure();
         }
 
         private void pbxReset_MouseDown(object sender, MouseEventArgs e)

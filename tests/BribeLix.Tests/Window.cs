@@ -19,9 +19,11 @@ namespace BribeLix.Tests
     {
         public readonly Generator.Generator Device = new Generator.Generator();
         public readonly MainBribeLix Form;
+        private readonly BribeLixDb data = new BribeLixDb((string)Settings.Default.Properties["ConnectionString"].DefaultValue);
 
         public Window(bool keyOn = true, string connectionString = null)
         {
+            data.Open();
             Device.Start(0);
             Device.Operator("key " + (keyOn ? "on" : "off"));
             Settings.Default["DevicePort"] = Device.Port;
@@ -43,7 +45,7 @@ namespace BribeLix.Tests
 
         public DataTable Sql(string sql, params object[] args)
         {
-            return Get<BribeLixDb>("db").Query(sql, args);
+            return data.Query(sql, args);
         }
 
         /// <summary>Runs the window's message loop until the condition holds; false after the time-out.</summary>
@@ -83,6 +85,7 @@ namespace BribeLix.Tests
         {
             Form.Dispose();
             Device.Stop();
+            data.Close();
         }
     }
 }
