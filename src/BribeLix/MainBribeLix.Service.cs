@@ -69,6 +69,7 @@ namespace BribeLix
             chbxEnableIntercom.Checked = db.GetSetting("enable_intercom", "False") == "True";
             chbxEnableQRcodeGeneration.Checked = db.GetSetting("enable_qr_code", "False") == "True";
             chbxUsing10kv.Checked = db.GetSetting("using_10kv", "False") == "True";
+            chbxUsing10kv_CheckedChanged(chbxUsing10kv, EventArgs.Empty);
             txtSerialNumber.Text = db.GetSetting("serial_number", "");
             pbxToggleMic.Visible = chbxEnableIntercom.Checked;
         }
