@@ -70,7 +70,7 @@ namespace BribeLix
             LoadSystemSettings();
             LoadPhysics();
             lblLoggedUser.Text = Environment.UserName;
-            lblServiceConsoleVersion.Text = Application.ProductVersion;
+            lblServiceConsoleVersion.Text = GetType().Assembly.GetName().Version.ToString();
             ApplyKv(selectedKv);
             ShowRadCheckRequired();
             timer1.Start();

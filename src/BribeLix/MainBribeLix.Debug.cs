@@ -31,7 +31,7 @@ namespace BribeLix
             view.Execute();
             WindowsInstaller.Record record = view.Fetch();
             view.Close();
-            if (record == null || !Version.TryParse(record[1], out Version offered) || offered <= new Version(Application.ProductVersion)) return;
+            if (record == null || !Version.TryParse(record[1], out Version offered) || offered <= GetType().Assembly.GetName().Version) return;
             using (var dialog = new frmConfirmUpdate())
             {
                 if (dialog.ShowDialog(this) != DialogResult.OK)
