@@ -44,7 +44,7 @@ namespace BribeLix
             }
             foreach (DataRow row in db.Query("SELECT kv, value FROM filament").Rows)
             {
-                Find("txtFilament" + row["kv"] + "kvInput").Text = Convert.ToDouble(row["value"]).ToString("0.00");
+                Find("txtFilament" + row["kv"] + "kvInput").Text = Find("txtPhysicsFilament" + row["kv"] + "kvInput").Text = Convert.ToDouble(row["value"]).ToString("0.00");
             }
             foreach (DataRow row in db.Query("SELECT kv, ref_value, daily_value, ref_time FROM rad_check").Rows)
             {
@@ -321,7 +321,8 @@ namespace BribeLix
             pbxServiceSave.Image = Resources.ServiceSaveButtonUp;
             tabService_MouseDown(sender, null);
             var cells = KVS.SelectMany(kv => Enumerable.Range(0, 17).Select(a => DoseRateBox(kv, a))).Where(b => b != null)
-                .Concat(db.Query("SELECT name FROM hvl").Rows.Cast<DataRow>().Select(r => Find("txtHVL" + r[0]) as TextBox).Where(b => b != null)).ToList();
+                .Concat(db.Query("SELECT name FROM hvl").Rows.Cast<DataRow>().Select(r => Find("txtHVL" + r[0]) as TextBox).Where(b => b != null))
+                .Concat(KVS.Select(kv => (TextBox)Find("txtPhysicsFilament" + kv + "kvInput"))).ToList();
             TextBox bad = cells.FirstOrDefault(b => !double.TryParse(b.Text, out double v) || v < 0);
             if (bad != null)
             {
@@ -331,7 +332,11 @@ namespace BribeLix
             foreach (TextBox box in cells)
             {
                 string name = box.Name;
-                if (name.StartsWith("txtHVL"))
+                if (name.StartsWith("txtPhysicsFilament"))
+                {
+                    db.Execute("REPLACE INTO filament (kv, value) VALUES (@p0, @p1)", int.Parse(name.Substring(18, name.IndexOf("kv") - 18)), double.Parse(box.Text));
+                }
+                else if (name.StartsWith("txtHVL"))
                 {
                     db.Execute("UPDATE hvl SET mm = @p0 WHERE name = @p1", double.Parse(box.Text), name.Substring(6));
                 }
@@ -386,7 +391,7 @@ namespace BribeLix
 
         private void chbxUsing10kv_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (string name in new[] { "pbxService10kv", "txt10kvInput24", "lblOriginal10kvRChk", "lbl10kvDiffRChk", "txtFilament10kvInput", "lblFilament10kv" })
+            foreach (string name in new[] { "pbxService10kv", "txt10kvInput24", "lblOriginal10kvRChk", "lbl10kvDiffRChk", "txtFilament10kvInput", "lblFilament10kv", "txtPhysicsFilament10kvInput", "lblPhysicsFilament10kv" })
             {
                 Find(name).Visible = chbxUsing10kv.Checked;
             }

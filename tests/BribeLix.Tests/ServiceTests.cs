@@ -74,8 +74,11 @@ namespace BribeLix.Tests
 
                 cell.Text = "150";
                 hvl.Text = "1.5";
+                console.Get<TextBox>("txtPhysicsFilament70kvInput").Text = "3.6";
                 console.Click("pbxServiceSave");
                 Assert.Equal(150.0, console.Sql("SELECT rate FROM dose_rate WHERE kv = 70 AND applicator = 5").Rows[0][0]);
+                Assert.Equal(3.6, console.Sql("SELECT value FROM filament WHERE kv = 70").Rows[0][0]);
+                Assert.Equal("3.60", console.Text("txtFilament70kvInput"));
                 Assert.True(cell.ReadOnly);
                 Window.Raise(cell, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
                 cell.Text = "999";
@@ -88,6 +91,7 @@ namespace BribeLix.Tests
                 for (int i = 0; i < 10; i++) console.Click("pbxSetTimeUp");
                 Assert.True(Window.Pump(() => console.Text("lblSRT_29") == "15"));
                 console.Sql("UPDATE dose_rate SET rate = 100 WHERE kv = 70 AND applicator = 5");
+                console.Sql("UPDATE filament SET value = 3.5 WHERE kv = 70");
             }
         }
 
