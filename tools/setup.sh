@@ -13,7 +13,7 @@ if [ -n "$missing" ]; then
 fi
 if [ -z "${DISPLAY:-}" ]; then
     export DISPLAY=:99
-    pgrep -f "Xvfb :99" >/dev/null || { Xvfb :99 -screen 0 1920x1080x24 >/dev/null 2>&1 & sleep 2; }
+    pgrep -f "Xvfb :99" >/dev/null || { rm -f /tmp/.X99-lock; Xvfb :99 -screen 0 1920x1080x24 >/dev/null 2>&1 & sleep 2; }
 fi
 export MONO_IOMAP=all
 if ! mysqladmin ping >/dev/null 2>&1; then
