@@ -6,13 +6,11 @@ namespace BribeLix
 {
     /// <summary>
     /// The console's MariaDB database. Values always go in as parameters @p0, @p1 ... A console
-    /// whose database is down keeps running: calls then return nothing and count an error.
+    /// whose database is down keeps running: calls then return nothing.
     /// </summary>
     public class BribeLixDb
     {
         private readonly MySqlConnection connection;
-
-        public int Errors;
 
         public BribeLixDb(string connectionString)
         {
@@ -30,7 +28,6 @@ namespace BribeLix
             }
             catch (Exception ex) when (ex is MySqlException || ex is InvalidOperationException || ex is TimeoutException)
             {
-                Errors++;
                 return false;
             }
         }
@@ -57,7 +54,6 @@ namespace BribeLix
             }
             catch (MySqlException)
             {
-                Errors++;
                 return -1;
             }
         }
@@ -74,7 +70,6 @@ namespace BribeLix
             }
             catch (MySqlException)
             {
-                Errors++;
             }
             return table;
         }

@@ -17,7 +17,7 @@ namespace BribeLix
         public const byte START = 0x20, STOP = 0x21, RESET_STATUS = 0x22, WARM_UP = 0x23, RAD_CHECK = 0x24;
         public const byte MIC = 0x30, AUDIO = 0x31, SIMULATE_XRAY = 0x40;
         // Bits of the digital-inputs byte of a status reply.
-        public const byte KEY_ARMED = 1, APPLICATOR_PRESENT = 2, HV_OK = 4, XRAY_ON = 8, WARMING_UP = 16, MIC_ON = 32, AUDIO_ON = 64;
+        public const byte KEY_ARMED = 1, APPLICATOR_PRESENT = 2, HV_OK = 4, XRAY_ON = 8, WARMING_UP = 16, AUDIO_ON = 64;
 
         private readonly string host;
         private readonly int port;
@@ -33,8 +33,6 @@ namespace BribeLix
             this.host = host;
             this.port = port;
         }
-
-        public bool Connected { get { return client != null; } }
 
         /// <summary>Sends one command; returns the device's reply, or null when the link is down.</summary>
         public byte[] Send(byte command, params byte[] args)
@@ -151,23 +149,20 @@ namespace BribeLix
     /// <summary>One status reply of the device.</summary>
     public class DeviceStatus
     {
-        public readonly int Kv, WarmUpProgress, Applicator, SsdMm, FilterPosition, SystemError;
-        public readonly uint CurStatus, CfsStatus, PrimaryMs, BackupMs, SetTimeMs;
+        public readonly int WarmUpProgress, Applicator, SsdMm, SystemError;
+        public readonly uint CurStatus, CfsStatus, PrimaryMs, BackupMs;
         public readonly double CoolantTemperature, CoolantFlow;
         public readonly byte Inputs;
 
         public DeviceStatus(byte[] r)
         {
-            Kv = r[1];
             CurStatus = BitConverter.ToUInt32(r, 2);
             CfsStatus = BitConverter.ToUInt32(r, 6);
             PrimaryMs = BitConverter.ToUInt32(r, 10);
             BackupMs = BitConverter.ToUInt32(r, 14);
-            SetTimeMs = BitConverter.ToUInt32(r, 18);
             WarmUpProgress = r[22];
             Applicator = r[23];
             SsdMm = BitConverter.ToUInt16(r, 24);
-            FilterPosition = r[26];
             CoolantTemperature = BitConverter.ToUInt16(r, 27) / 10.0;
             CoolantFlow = BitConverter.ToUInt16(r, 29) / 10.0;
             SystemError = r[SYS_ERR_BYTE_REF];

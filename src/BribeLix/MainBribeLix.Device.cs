@@ -57,7 +57,7 @@ namespace BribeLix
             if (status == null) return;
             lblServiceCUR_status.Text = status.CurStatus.ToString("X8");
             lblServiceCFS_status.Text = status.CfsStatus.ToString("X8");
-            if (status.CfsStatus != 0) lblCallForServiceMessage.Text = "CALL FOR SERVICE";
+            if (status.CfsStatus != 0 || status.SystemError != 0) lblCallForServiceMessage.Text = "CALL FOR SERVICE";
         }
 
         private void tmrRefreshADCs_Tick(object sender, EventArgs e)

@@ -120,7 +120,6 @@ namespace BribeLix
             serviceKv = int.Parse(((Control)sender).Name.Replace("pbxService", "").Replace("kv", ""));
             foreach (int kv in KVS)
             {
-                Find("pbxService" + kv + "kv").BackgroundImage = null;
                 ((PictureBox)Find("pbxService" + kv + "kv")).Image = (System.Drawing.Image)Resources.ResourceManager.GetObject("_" + kv + "KV_Service_Mode___" + (kv == serviceKv ? "Down" : "Up"));
             }
         }
