@@ -54,5 +54,18 @@ namespace BribeLix.Tests
                 Assert.Equal("0.01", console.Text("dgSetTime"));
             }
         }
+
+        [Fact]
+        public void IdleTestPointsAreSampledIntoTheHistory()
+        {
+            using (var console = new Window())
+            {
+                string count = "SELECT COUNT(*) FROM tp_history";
+                long before = (long)console.Sql(count).Rows[0][0];
+                Window.Raise(console.Get<Timer>("tmr_TP_idle_dample_rate"), "OnTick");
+                Assert.Equal(before + 1, (long)console.Sql(count).Rows[0][0]);
+                Assert.StartsWith("1500,-1500,500,", (string)console.Sql("SELECT test_points FROM tp_history ORDER BY id DESC LIMIT 1").Rows[0][0]);
+            }
+        }
     }
 }
