@@ -133,6 +133,15 @@ namespace BribeLix
             ShowSetTime(next);
         }
 
+        /// <summary>One step now, then repeats while the button is held.</summary>
+        private void PressSetTime(int direction)
+        {
+            StepSetTime(direction);
+            tmrSetTime.Tag = direction;
+            tmrSetTime.Interval = TMR_SET_TIME_INIT_INTERVAL;
+            tmrSetTime.Start();
+        }
+
         /// <summary>Selects a kV: its filter, HVL, mA and filament, shown and sent to the device.</summary>
         private void ApplyKv(int kv)
         {
@@ -239,10 +248,7 @@ namespace BribeLix
         private void pbxSetTimeUp_MouseDown(object sender, MouseEventArgs e)
         {
             pbxSetTimeUp.Image = Resources.SetTimeUpDown;
-            StepSetTime(1);
-            tmrSetTime.Tag = 1;
-            tmrSetTime.Interval = TMR_SET_TIME_INIT_INTERVAL;
-            tmrSetTime.Start();
+            PressSetTime(1);
         }
 
         private void pbxSetTimeUp_MouseUp(object sender, MouseEventArgs e)
@@ -254,10 +260,7 @@ namespace BribeLix
         private void pbxSetTimeDown_MouseDown(object sender, MouseEventArgs e)
         {
             pbxSetTimeDown.Image = Resources.SetTimeDownDown;
-            StepSetTime(-1);
-            tmrSetTime.Tag = -1;
-            tmrSetTime.Interval = TMR_SET_TIME_INIT_INTERVAL;
-            tmrSetTime.Start();
+            PressSetTime(-1);
         }
 
         private void pbxSetTimeDown_MouseUp(object sender, MouseEventArgs e)

@@ -190,16 +190,13 @@ namespace Generator
                         for (int i = 0; i < adc.Length; i++) BitConverter.GetBytes(adc[i]).CopyTo(r, 10 + 2 * i);
                         break;
                     case READ_STATUS:
-                        r[1] = (byte)Kv;
                         BitConverter.GetBytes(CurStatus).CopyTo(r, 2);
                         BitConverter.GetBytes(CfsStatus).CopyTo(r, 6);
                         BitConverter.GetBytes((uint)primary.ElapsedMilliseconds).CopyTo(r, 10);
                         BitConverter.GetBytes((uint)backup.ElapsedMilliseconds).CopyTo(r, 14);
-                        BitConverter.GetBytes(SetTimeMs).CopyTo(r, 18);
                         r[22] = (byte)WarmUpProgress;
                         r[23] = (byte)Applicator;
                         BitConverter.GetBytes((ushort)(Applicator > 0 ? 150 + 50 * ((Applicator - 1) / 6) : 0)).CopyTo(r, 24);
-                        r[26] = (byte)Filter;
                         BitConverter.GetBytes((ushort)CoolantTenths()).CopyTo(r, 27);
                         BitConverter.GetBytes((ushort)(HvOk ? 42 : 0)).CopyTo(r, 29);
                         r[SYS_ERR_BYTE] = (byte)(CfsStatus & 0xFF);
