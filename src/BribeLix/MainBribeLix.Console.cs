@@ -27,15 +27,16 @@ namespace BribeLix
         private const double TUBE_CURRENT_MA = 10.0;         // the tube runs at one current on every kV
         private static readonly int[] KVS = { 10, 20, 30, 50, 60, 70, 80, 90, 100 };
         private static readonly int[] CONSOLE_KVS = { 20, 30, 50, 70, 100 };
-        // Diameter (cm) of applicators #1 .. #17, the device's applicator ids.
-        private static readonly double[] APPLICATOR_DIAMETERS = { 1.0, 1.5, 2.0, 2.5, 3.0, 3.5, 4.0, 4.5, 5.0, 6.0, 7.0, 8.0, 9.0, 10.0, 12.0, 15.0, 20.0 };
+        // Applicator number (the device's id) and diameter (cm) heading each physics-tab cell txtNNkvInput0 .. 16, in cell order.
+        private static readonly (int Number, string Diameter)[] APPLICATORS = { (1, "1"), (2, "1.5"), (4, "2"), (5, "2.5"), (6, "3"),
+            (7, "18x8"), (8, "4"), (9, "7.3"), (10, "5"), (11, "12.7"), (12, "10"), (17, "1"), (18, "1.5"), (20, "2"), (21, "2.5"), (22, "3"), (23, "3.5") };
         #endregion
 
         #region "flow control variables"
         private EthernetLink link;
         private BribeLixDb db;
         private DeviceStatus status;                 // the last status that polling read
-        private readonly double[,] doseRates = new double[101, 17];  // cGy/min by kV and applicator index
+        private readonly double[,] doseRates = new double[101, 17];  // cGy/min by kV and physics-tab cell
         private int selectedKv = 100;
         private double setTime;                      // minutes
         private double lastSetTime;                  // set time of the last exposure, for recall
@@ -113,8 +114,14 @@ namespace BribeLix
         /// <summary>Dose rate of the selected kV with the applicator now on the tube (0 with none).</summary>
         private double DoseRate()
         {
-            int applicator = status == null ? 0 : status.Applicator;
-            return applicator < 1 || applicator > 17 ? 0 : doseRates[selectedKv, applicator - 1];
+            int cell = ApplicatorCell(status == null ? 0 : status.Applicator);
+            return cell < 0 ? 0 : doseRates[selectedKv, cell];
+        }
+
+        /// <summary>The physics-tab cell of an applicator number, -1 for a number not in the table.</summary>
+        private static int ApplicatorCell(int number)
+        {
+            return Array.FindIndex(APPLICATORS, a => a.Number == number);
         }
 
         private void ShowSetTime(double minutes)
@@ -469,13 +476,15 @@ namespace BribeLix
 
         private void pbxRemoteWatching_Click(object sender, EventArgs e)
         {
+            watchingAllowed = !watchingAllowed;
             db.Execute("UPDATE remote_diagnostics SET watching_allowed = @p0 WHERE id = 1", watchingAllowed);
-            if (!watchingAllowed) pbxRemoteWatching.Image = Resources.NotWatched;
+            bool watched = ReadDouble("SELECT watching FROM remote_diagnostics WHERE id = 1") != 0;
+            pbxRemoteWatching.Image = watched && watchingAllowed ? Resources.Watched : Resources.NotWatched;
         }
 
         private void pbxRemoteWatching_MouseUp(object sender, MouseEventArgs e)
         {
-            watchingAllowed = !watchingAllowed;
+            pbxRemoteWatching_MouseHover(sender, e);   // the tooltip names the choice the click just made
         }
 
         private void pbxRemoteWatching_MouseHover(object sender, EventArgs e)

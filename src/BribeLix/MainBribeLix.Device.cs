@@ -38,8 +38,8 @@ namespace BribeLix
             pbxXrayIndicator.Visible = now.XrayOn;
             lblHVOK_error.Text = now.HvOk ? "" : "HV NOT OK";
             lblCoolantMain.Text = now.CoolantTemperature.ToString("0.0");
-            lblSRT_27.Text = now.ApplicatorPresent && now.Applicator >= 1 && now.Applicator <= 17
-                ? APPLICATOR_DIAMETERS[now.Applicator - 1].ToString("0.0") + " cm" : "...";
+            int cell = ApplicatorCell(now.Applicator);
+            lblSRT_27.Text = now.ApplicatorPresent && cell >= 0 ? APPLICATORS[cell].Diameter + " cm" : "...";
             lblSRT_28.Text = now.ApplicatorPresent ? (now.SsdMm / 10.0).ToString("0") + " cm" : "...";
             if (applicatorChanged) ShowSetTime(setTime);
             if (now.WarmingUp || pbxPreheatProgress.Tag as int? != now.WarmUpProgress)

@@ -285,9 +285,9 @@ namespace BribeLix
         private void txt100kvInput0_MouseHover(object sender, EventArgs e)
         {
             string name = ((Control)sender).Name;
-            int applicator = int.Parse(name.Substring(name.IndexOf("Input") + 5));
-            ttConsole.SetToolTip((Control)sender, string.Format("{0} kV, applicator #{1}, diameter {2:0.0} cm",
-                name.Substring(3, name.IndexOf("kv") - 3), applicator + 1, APPLICATOR_DIAMETERS[applicator]));
+            var applicator = APPLICATORS[int.Parse(name.Substring(name.IndexOf("Input") + 5))];
+            ttConsole.SetToolTip((Control)sender, string.Format("{0} kV, applicator #{1}, diameter {2} cm",
+                name.Substring(3, name.IndexOf("kv") - 3), applicator.Number, applicator.Diameter));
         }
 
         private void txtHVL50kvSRT_Click(object sender, EventArgs e)

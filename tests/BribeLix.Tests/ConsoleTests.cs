@@ -238,11 +238,12 @@ namespace BribeLix.Tests
 
                 Window.Raise(console.Get<Timer>("tmrRemoteDiagnostics"), "OnTick");
                 Assert.Equal(100, Convert.ToInt32(console.Sql("SELECT kv FROM remote_diagnostics WHERE id = 1").Rows[0][0]));
-                console.Mouse("pbxRemoteWatching", "OnMouseUp");
-                Window.Raise(console.Get<Control>("pbxRemoteWatching"), "OnClick");
-                Assert.Equal(0, Convert.ToInt32(console.Sql("SELECT watching_allowed FROM remote_diagnostics WHERE id = 1").Rows[0][0]));
-                console.Mouse("pbxRemoteWatching", "OnMouseUp");
-                Window.Raise(console.Get<Control>("pbxRemoteWatching"), "OnClick");
+                foreach (int allowed in new[] { 0, 1 })
+                {
+                    Window.Raise(console.Get<Control>("pbxRemoteWatching"), "OnClick");   // Windows Forms raises Click before MouseUp
+                    console.Mouse("pbxRemoteWatching", "OnMouseUp");
+                    Assert.Equal(allowed, Convert.ToInt32(console.Sql("SELECT watching_allowed FROM remote_diagnostics WHERE id = 1").Rows[0][0]));
+                }
 
                 string folder = Settings.Default.CapturesFolder;
                 int files = Directory.Exists(folder) ? Directory.GetFiles(folder).Length : 0;

@@ -15,7 +15,7 @@ namespace BribeLix.Tests
                 Assert.Equal("22.0", console.Text("lblCoolantMain"));
                 console.Device.Operator("key on");
                 console.Device.Operator("applicator 9");
-                Assert.True(Window.Pump(() => !console.Get<Control>("lblTurnKeySwitch").Visible && console.Text("lblSRT_27") == "5.0 cm"));
+                Assert.True(Window.Pump(() => !console.Get<Control>("lblTurnKeySwitch").Visible && console.Text("lblSRT_27") == "7.3 cm"));
                 console.Device.Operator("applicator 0");
                 Assert.True(Window.Pump(() => console.Text("lblSRT_27") == "..."));
                 console.Device.Operator("hv off");

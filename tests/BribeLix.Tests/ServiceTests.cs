@@ -86,10 +86,11 @@ namespace BribeLix.Tests
                 Assert.Equal("150.0", cell.Text);
                 console.Click("pbxServiceExit");
 
-                console.Device.Operator("applicator 6");
+                console.Device.Operator("applicator 7");   // heads cell 5
                 for (int i = 0; i < 4; i++) console.Mouse("pbxKvSelector", "OnMouseUp");
                 for (int i = 0; i < 10; i++) console.Click("pbxSetTimeUp");
                 Assert.True(Window.Pump(() => console.Text("lblSRT_29") == "15"));
+                Assert.Equal("18x8 cm", console.Text("lblSRT_27"));
                 console.Sql("UPDATE dose_rate SET rate = 100 WHERE kv = 70 AND applicator = 5");
                 console.Sql("UPDATE filament SET value = 3.5 WHERE kv = 70");
             }
