@@ -477,9 +477,7 @@ namespace BribeLix
         private void pbxRemoteWatching_Click(object sender, EventArgs e)
         {
             watchingAllowed = !watchingAllowed;
-            db.Execute("UPDATE remote_diagnostics SET watching_allowed = @p0 WHERE id = 1", watchingAllowed);
-            bool watched = ReadDouble("SELECT watching FROM remote_diagnostics WHERE id = 1") != 0;
-            pbxRemoteWatching.Image = watched && watchingAllowed ? Resources.Watched : Resources.NotWatched;
+            tmrRemoteDiagnostics_Tick(sender, e);   // writes the new choice now and shows it on the icon
         }
 
         private void pbxRemoteWatching_MouseUp(object sender, MouseEventArgs e)
