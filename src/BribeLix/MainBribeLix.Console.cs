@@ -134,7 +134,7 @@ namespace BribeLix
         private void StepSetTime(int direction)
         {
             double next = Math.Round(setTime + direction * SET_TIME_STEP, 2);
-            if (next < 0 || (direction > 0 && DoseRate() * next > MAX_DOSAGE)) return;
+            if (exposureRunning || next < 0 || (direction > 0 && DoseRate() * next > MAX_DOSAGE)) return;
             remainingTime = 0;
             lblRestartResumeMessage.Text = "";
             ShowSetTime(next);
@@ -215,7 +215,7 @@ namespace BribeLix
             db.Log(string.Format("x-ray on: {0} kV, {1:0.00} min", selectedKv, run));
         }
 
-        /// <summary>Ends the running exposure: one cut short shows what remains, a complete one is recorded.</summary>
+        /// <summary>Ends the running exposure: the tube time and dose it gave count either way; one cut short shows what remains, a complete one is recorded.</summary>
         private void EndExposure()
         {
             timer.Stop();
@@ -223,9 +223,11 @@ namespace BribeLix
             DeviceStatus last = link.ReadStatus() ?? status;
             double given = resumedFrom + (last == null ? 0 : last.PrimaryMs / 60000.0);
             double backup = last == null ? 0 : last.BackupMs / 60000.0;
+            db.SetSetting("tube_hours", double.Parse(db.GetSetting("tube_hours", "0"), System.Globalization.CultureInfo.InvariantCulture) + (given - resumedFrom) / 60);
+            db.SetSetting("cumulative_dose", double.Parse(db.GetSetting("cumulative_dose", "0"), System.Globalization.CultureInfo.InvariantCulture) + DoseRate() * (given - resumedFrom));
             if (given < setTime - 0.001)
             {
-                remainingTime = Math.Round(setTime - given, 2);
+                remainingTime = setTime - given;
                 lblRestartResumeMessage.Text = string.Format("INTERRUPTED - {0:0.00} MIN REMAINING", remainingTime);
                 db.Log(string.Format("x-ray stopped with {0:0.00} min remaining", remainingTime));
                 return;
@@ -236,8 +238,6 @@ namespace BribeLix
             db.Execute("INSERT INTO treatments (treated, user, kv, ma, applicator, set_time, elapsed, backup_elapsed, set_dose, actual_dose) " +
                 "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)", DateTime.Now, Environment.UserName, selectedKv,
                 TUBE_CURRENT_MA, last == null ? 0 : last.Applicator, setTime, given, backup, DoseRate() * setTime, dose);
-            db.SetSetting("tube_hours", double.Parse(db.GetSetting("tube_hours", "0"), System.Globalization.CultureInfo.InvariantCulture) + given / 60);
-            db.SetSetting("cumulative_dose", double.Parse(db.GetSetting("cumulative_dose", "0"), System.Globalization.CultureInfo.InvariantCulture) + dose);
             lastSetTime = setTime;
             lblPleaseWait.Visible = false;
             if (chbxNeedKeySwitch.Checked)
@@ -285,6 +285,9 @@ namespace BribeLix
         private void pbxRecallSetTime_MouseUp(object sender, MouseEventArgs e)
         {
             pbxRecallSetTimeService.Image = Resources.Time_Recall_Button_Unpressed;
+            if (exposureRunning) return;
+            remainingTime = 0;
+            lblRestartResumeMessage.Text = "";
             ShowSetTime(lastSetTime);
         }
 
@@ -296,6 +299,9 @@ namespace BribeLix
         private void pbxRecallTimePhysics_MouseUp(object sender, MouseEventArgs e)
         {
             pbxRecallTimePhysics.Image = Resources.Time_Recall_Button_Unpressed;
+            if (exposureRunning) return;
+            remainingTime = 0;
+            lblRestartResumeMessage.Text = "";
             ShowSetTime(lastSetTime);
         }
 
@@ -493,7 +499,7 @@ namespace BribeLix
         private void pbxVideo_1_MouseUp(object sender, MouseEventArgs e)
         {
             Directory.CreateDirectory(Settings.Default.CapturesFolder);
-            string name = "capture_" + DateTime.Now.ToString("yyyyMMdd_HHmmss");
+            string name = "capture_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff");
             using (var image = new Bitmap(pbxVideo_1.Width, pbxVideo_1.Height))
             {
                 pbxVideo_1.DrawToBitmap(image, new Rectangle(Point.Empty, image.Size));

@@ -247,6 +247,7 @@ namespace BribeLix
 
         private void tabPagePhysics_Enter(object sender, EventArgs e)
         {
+            SaveSystemTab();
             LoadPhysics();
             rdbPhysicsSRT50_Click(sender, e);
         }
@@ -362,6 +363,7 @@ namespace BribeLix
             int changed = db.Execute("UPDATE rad_check SET ref_value = daily_value, ref_time = @p0 WHERE daily_time >= @p1", now, DateTime.Today);
             if (changed <= 0) return;
             db.Log("rad check references set from today's daily values");
+            SaveSystemTab();
             LoadPhysics();
             lblRchkRefTimestamp.Text = now.ToString("MM-dd-yy HH:mm:ss");
         }

@@ -242,7 +242,7 @@ namespace Generator
             {
                 if (w[0] == "key") Key = w[1] == "on";
                 else if (w[0] == "hv") HvOk = w[1] == "on";
-                else if (w[0] == "applicator") Applicator = int.Parse(w[1]);
+                else if (w[0] == "applicator" && int.TryParse(w[1], out int number)) Applicator = number;
             }
         }
 

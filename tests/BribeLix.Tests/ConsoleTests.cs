@@ -64,6 +64,8 @@ namespace BribeLix.Tests
                 int before = Treatments(console);
                 console.Click("pbxSetTimeUp");
                 HoldStart(console);
+                console.Click("pbxSetTimeUp");   // pressed while X-rays are on: the running exposure keeps its time
+                Assert.Equal("0.01", console.Text("dgSetTime"));
                 Assert.True(Window.Pump(() => !console.Get<bool>("exposureRunning"), 5000));
                 Assert.Equal(before + 1, Treatments(console));
                 Assert.True(double.Parse(console.Text("lblE")) >= 0.01);
@@ -123,11 +125,14 @@ namespace BribeLix.Tests
             using (var console = new Window())
             {
                 int before = Treatments(console);
+                Func<double> tubeHours = () => double.Parse((string)console.Sql("SELECT COALESCE(MAX(value), '0') FROM settings WHERE name = 'tube_hours'").Rows[0][0], System.Globalization.CultureInfo.InvariantCulture);
+                double hours = tubeHours();
                 for (int i = 0; i < 5; i++) console.Click("pbxSetTimeUp");
                 HoldStart(console);
                 Window.Pump(() => false, 1000);
                 console.Click("pbxStop");
                 Assert.False(console.Get<bool>("exposureRunning"));
+                Assert.True(tubeHours() > hours + 0.01 / 60, "the tube time of the interrupted part counts");
                 Assert.StartsWith("INTERRUPTED - 0.0", console.Text("lblRestartResumeMessage"));
                 double remaining = console.Get<double>("remainingTime");
                 Assert.InRange(remaining, 0.01, 0.04);
@@ -135,7 +140,17 @@ namespace BribeLix.Tests
                 Assert.Equal((uint)Math.Round(remaining * 60000), console.Device.SetTimeMs);
                 Assert.True(Window.Pump(() => !console.Get<bool>("exposureRunning"), 5000));
                 Assert.Equal(before + 1, Treatments(console));
-                Assert.Equal(0.05, Convert.ToDouble(console.Sql("SELECT elapsed FROM treatments ORDER BY id DESC LIMIT 1").Rows[0][0]), 2);
+                double elapsed = Convert.ToDouble(console.Sql("SELECT elapsed FROM treatments ORDER BY id DESC LIMIT 1").Rows[0][0]);
+                Assert.Equal(0.05, elapsed, 2);
+                Assert.Equal(elapsed, (tubeHours() - hours) * 60, 0.0001);   // the resumed part is the exact remainder, counted once
+
+                console.Click("pbxSetTimeUp");
+                HoldStart(console);
+                console.Click("pbxStop");
+                console.Click("pbxRecallTimePhysics");   // recalling another time drops the remainder of the interrupted one
+                Assert.Equal("0.05", console.Text("dgSetTime"));
+                Assert.Equal(0.0, console.Get<double>("remainingTime"));
+                Assert.Equal("", console.Text("lblRestartResumeMessage"));
             }
         }
 
@@ -251,6 +266,8 @@ namespace BribeLix.Tests
                 Assert.True(console.Get<Control>("lblCapturedImage").Visible);
                 var made = Directory.GetFiles(folder).OrderByDescending(File.GetLastWriteTime).Take(2).Select(Path.GetExtension).ToList();
                 Assert.Equal(files + 2, Directory.GetFiles(folder).Length);
+                console.Mouse("pbxVideo_1", "OnMouseUp");   // a second capture at once keeps the first
+                Assert.Equal(files + 4, Directory.GetFiles(folder).Length);
                 Assert.Contains(".jpg", made);
                 Assert.Contains(".png", made);
                 console.Get<CheckBox>("chbxEnableIntercom").Checked = false;

@@ -105,6 +105,7 @@ namespace BribeLix.Tests
                 console.Get<CheckBox>("chbxEnableSentinel").Checked = true;
                 console.Get<TextBox>("txtFilament70kvInput").Text = "3.75";
                 console.Get<TextBox>("txtSerialNumber").Text = "SN-77";
+                Window.Raise(console.Get<Control>("tabPagePhysics"), "OnEnter");   // the physics tab reloads its tables
                 console.Click("pbxServiceExit");
             }
             using (var console = new Window())
