@@ -155,6 +155,7 @@ namespace BribeLix
         {
             ((PictureBox)sender).Image = Resources.Service_Exit_Button___Up;
             pnlService.Visible = false;
+            ApplyKv(selectedKv);   // the device leaves the service kV and filter for the console's
         }
 
         private void pnlService_VisibleChanged(object sender, EventArgs e)

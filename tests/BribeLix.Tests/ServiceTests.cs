@@ -48,6 +48,8 @@ namespace BribeLix.Tests
                 console.Device.Operator("hv on");
                 console.Click("pbxServiceReset");
                 Assert.Equal(0u, console.Device.CfsStatus);
+                console.Click("pbxServiceExit");
+                Assert.Equal(100, console.Device.Kv);
                 console.Click("pbxDebugExitApplication");
                 Assert.False(console.Form.Visible);
             }
