@@ -85,6 +85,12 @@ namespace BribeLix
             Execute("REPLACE INTO settings (name, value) VALUES (@p0, @p1)", name, Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        /// <summary>Adds to a numeric setting, a counter such as tube hours.</summary>
+        public void AddToSetting(string name, double amount)
+        {
+            SetSetting(name, double.Parse(GetSetting(name, "0"), System.Globalization.CultureInfo.InvariantCulture) + amount);
+        }
+
         /// <summary>Adds an entry to the system log, under the operating system's user.</summary>
         public void Log(string entry)
         {

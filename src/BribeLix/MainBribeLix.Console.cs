@@ -134,10 +134,17 @@ namespace BribeLix
         private void StepSetTime(int direction)
         {
             double next = Math.Round(setTime + direction * SET_TIME_STEP, 2);
-            if (exposureRunning || next < 0 || (direction > 0 && DoseRate() * next > MAX_DOSAGE)) return;
+            if (next < 0 || (direction > 0 && DoseRate() * next > MAX_DOSAGE)) return;
+            ChangeSetTime(next);
+        }
+
+        /// <summary>The operator's new set time: refused while X-rays are on; it drops an interrupted remainder.</summary>
+        private void ChangeSetTime(double minutes)
+        {
+            if (exposureRunning) return;
             remainingTime = 0;
             lblRestartResumeMessage.Text = "";
-            ShowSetTime(next);
+            ShowSetTime(minutes);
         }
 
         /// <summary>One step now, then repeats while the button is held.</summary>
@@ -221,10 +228,11 @@ namespace BribeLix
             timer.Stop();
             exposureRunning = false;
             DeviceStatus last = link.ReadStatus() ?? status;
-            double given = resumedFrom + (last == null ? 0 : last.PrimaryMs / 60000.0);
+            double part = last == null ? 0 : last.PrimaryMs / 60000.0;   // given by this run
+            double given = resumedFrom + part;
             double backup = last == null ? 0 : last.BackupMs / 60000.0;
-            db.SetSetting("tube_hours", double.Parse(db.GetSetting("tube_hours", "0"), System.Globalization.CultureInfo.InvariantCulture) + (given - resumedFrom) / 60);
-            db.SetSetting("cumulative_dose", double.Parse(db.GetSetting("cumulative_dose", "0"), System.Globalization.CultureInfo.InvariantCulture) + DoseRate() * (given - resumedFrom));
+            db.AddToSetting("tube_hours", part / 60);
+            db.AddToSetting("cumulative_dose", DoseRate() * part);
             if (given < setTime - 0.001)
             {
                 remainingTime = setTime - given;
@@ -285,10 +293,7 @@ namespace BribeLix
         private void pbxRecallSetTime_MouseUp(object sender, MouseEventArgs e)
         {
             pbxRecallSetTimeService.Image = Resources.Time_Recall_Button_Unpressed;
-            if (exposureRunning) return;
-            remainingTime = 0;
-            lblRestartResumeMessage.Text = "";
-            ShowSetTime(lastSetTime);
+            ChangeSetTime(lastSetTime);
         }
 
         private void pbxRecallTimePhysics_MouseDown(object sender, MouseEventArgs e)
@@ -299,10 +304,7 @@ namespace BribeLix
         private void pbxRecallTimePhysics_MouseUp(object sender, MouseEventArgs e)
         {
             pbxRecallTimePhysics.Image = Resources.Time_Recall_Button_Unpressed;
-            if (exposureRunning) return;
-            remainingTime = 0;
-            lblRestartResumeMessage.Text = "";
-            ShowSetTime(lastSetTime);
+            ChangeSetTime(lastSetTime);
         }
 
         private void pbxKvSelector_MouseUp(object sender, MouseEventArgs e)
