@@ -1059,14 +1059,14 @@ namespace BribeLix
             // 
             this.lblSRT_10.AutoSize = true;
             this.lblSRT_10.BackColor = System.Drawing.Color.Transparent;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
+            this.InitializeServiceTab();
+            this.InitializePhysicsTab();
+            this.InitializeDoseRateInputs();
+            this.InitializePhysicsAndSystemTabs();
+            this.InitializeRemainingControls();
+            this.InitializeServiceKvInputsAndDisplays();
+            this.InitializeConsoleLabelsAndDebugAids();
+            this.InitializeFormControls();
         }
     }
 }

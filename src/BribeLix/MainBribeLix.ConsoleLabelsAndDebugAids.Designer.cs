@@ -13,7 +13,7 @@ namespace BribeLix
 {
 	public partial class MainBribeLix : Form
 	{
-		private void InitializeComponentPart8()
+		private void InitializeConsoleLabelsAndDebugAids()
 		{
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MainBribeLix));
 			this.lblSRT_RAD_Check_error.ForeColor = Color.FromArgb(40, 40, 40);

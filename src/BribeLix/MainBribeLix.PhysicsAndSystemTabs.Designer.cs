@@ -13,7 +13,7 @@ namespace BribeLix
         /// Many inputs share the txt100kvInput0 and txtHVL50kvSRT handlers, so editing one changes
         /// them all.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializePhysicsAndSystemTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainBribeLix));
 

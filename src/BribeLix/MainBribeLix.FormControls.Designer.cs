@@ -9,7 +9,7 @@ namespace BribeLix
         /// <summary>
         /// Controls added earlier draw on top; layout resumes only after all are added.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeFormControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainBribeLix));
             // 

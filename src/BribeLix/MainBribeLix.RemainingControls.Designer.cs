@@ -3,10 +3,10 @@ namespace BribeLix
     public partial class MainBribeLix
     {
         /// <summary>
-        /// Lays out what no other part configures: the debug and log tabs, the unconfigured labels
+        /// Lays out what the other layout methods leave out: the debug and log tabs, the unconfigured labels
         /// of the system tab, the 80/90 kV inputs and the timer intervals.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeRemainingControls()
         {
             // 
             // timer

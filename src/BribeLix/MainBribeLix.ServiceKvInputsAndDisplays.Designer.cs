@@ -4,7 +4,7 @@ namespace BribeLix
 {
     public partial class MainBribeLix : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart7()
+        private void InitializeServiceKvInputsAndDisplays()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainBribeLix));
             // 

@@ -2,7 +2,7 @@ namespace BribeLix
 {
     public partial class MainBribeLix : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeServiceTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainBribeLix));
             this.lblSRT_10.Font = new System.Drawing.Font("LCD", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

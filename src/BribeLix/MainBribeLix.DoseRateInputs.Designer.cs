@@ -2,7 +2,7 @@ namespace BribeLix
 {
     public partial class MainBribeLix
     {
-        private void InitializeComponentPart4()
+        private void InitializeDoseRateInputs()
         {
             txt100kvInput9.Size = new System.Drawing.Size(35, 17);
             txt100kvInput9.TabIndex = 1251;

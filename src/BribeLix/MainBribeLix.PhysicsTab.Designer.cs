@@ -20,7 +20,7 @@ namespace BribeLix
         /// Lays out the physics tab; every control field must already be constructed before this
         /// runs.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializePhysicsTab()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(MainBribeLix));
             this.pbxService30kv.Location = new System.Drawing.Point(177, 314);
