@@ -76,7 +76,7 @@ namespace BribeLix
             ShowRadCheckRequired();
             timer1.Start();
             tmrEthernetPolling.Start();
-            tmr_TP_idle_dample_rate.Start();
+            tmr_TP_idle_sample_rate.Start();
             db.Log("console started");
         }
 

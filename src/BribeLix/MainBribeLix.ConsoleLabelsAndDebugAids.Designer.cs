@@ -415,8 +415,8 @@ namespace BribeLix
 			this.button10.UseVisualStyleBackColor = true;
 			this.button10.Visible = false;
 			this.button10.Click += new EventHandler(this.button10_Click);
-			this.tmr_TP_idle_dample_rate.Interval = 5000;
-			this.tmr_TP_idle_dample_rate.Tick += new EventHandler(this.tmr_TP_idle_dample_rate_Tick);
+			this.tmr_TP_idle_sample_rate.Interval = 5000;
+			this.tmr_TP_idle_sample_rate.Tick += new EventHandler(this.tmr_TP_idle_sample_rate_Tick);
 			this.lblDebug2.AutoSize = true;
 			this.lblDebug2.Font = new Font("Courier New", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.lblDebug2.ForeColor = Color.White;

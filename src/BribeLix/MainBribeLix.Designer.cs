@@ -575,7 +575,7 @@ namespace BribeLix
             this.button1 = new System.Windows.Forms.Button();
             this.button9 = new System.Windows.Forms.Button();
             this.button10 = new System.Windows.Forms.Button();
-            this.tmr_TP_idle_dample_rate = new System.Windows.Forms.Timer(this.components);
+            this.tmr_TP_idle_sample_rate = new System.Windows.Forms.Timer(this.components);
             this.lblDebug2 = new System.Windows.Forms.Label();
             this.lblDebug3 = new System.Windows.Forms.Label();
             this.timer1 = new System.Windows.Forms.Timer(this.components);

@@ -73,7 +73,7 @@ namespace BribeLix
             if (status != null) lblServiceFlow2.Text = status.CoolantFlow.ToString("0.0");
         }
 
-        private void tmr_TP_idle_dample_rate_Tick(object sender, EventArgs e)
+        private void tmr_TP_idle_sample_rate_Tick(object sender, EventArgs e)
         {
             if (exposureRunning || !db.IsOpen) return;
             short[] adc = link.ReadAdcs();

@@ -582,7 +582,7 @@ namespace BribeLix
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button9;
         private System.Windows.Forms.Button button10;
-        private System.Windows.Forms.Timer tmr_TP_idle_dample_rate;
+        private System.Windows.Forms.Timer tmr_TP_idle_sample_rate;
         private System.Windows.Forms.Label lblDebug2;
         private System.Windows.Forms.Label lblDebug3;
         private System.Windows.Forms.Timer timer1;

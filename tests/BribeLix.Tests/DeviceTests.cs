@@ -62,7 +62,7 @@ namespace BribeLix.Tests
             {
                 string count = "SELECT COUNT(*) FROM tp_history";
                 long before = (long)console.Sql(count).Rows[0][0];
-                Window.Raise(console.Get<Timer>("tmr_TP_idle_dample_rate"), "OnTick");
+                Window.Raise(console.Get<Timer>("tmr_TP_idle_sample_rate"), "OnTick");
                 Assert.Equal(before + 1, (long)console.Sql(count).Rows[0][0]);
                 Assert.StartsWith("1500,-1500,500,", (string)console.Sql("SELECT test_points FROM tp_history ORDER BY id DESC LIMIT 1").Rows[0][0]);
             }
