@@ -12,14 +12,14 @@ namespace BribeLix
     public partial class MainBribeLix
     {
         #region "constants"
-        // Each value serves both its use in code and the designer line that reads it.
         internal const int DIG_IN_BYTE_REF = 48;             // digital-inputs byte of a status reply
         internal const int SYS_ERR_BYTE_REF = 41;            // system-error byte of a status reply
         internal const int MSG_LENGTH = 64;                  // bytes in every message to and from the device
         internal const int NET_BUFF_SIZE = 256;              // receive buffer
         internal const int POLLING_RATE_MS = 150;            // status poll period
-        internal const int WAIT_TIME_OUT = 200;              // reply wait (ms); also the set-time repeat
+        internal const int WAIT_TIME_OUT = 200;              // reply wait (ms)
         internal const int TMR_SET_TIME_INIT_INTERVAL = 500; // first set-time repeat after a press (ms)
+        private const int SET_TIME_REPEAT_MS = 200;          // set-time repeat while held (ms)
         internal const int MAX_DOSAGE = 5000;                // maximum set dose (cGy)
 
         private const double SET_TIME_STEP = 0.01;           // minutes per set-time step
@@ -286,7 +286,7 @@ namespace BribeLix
 
         private void tmrSetTime_Tick(object sender, EventArgs e)
         {
-            tmrSetTime.Interval = WAIT_TIME_OUT;
+            tmrSetTime.Interval = SET_TIME_REPEAT_MS;
             StepSetTime((int)tmrSetTime.Tag);
         }
 

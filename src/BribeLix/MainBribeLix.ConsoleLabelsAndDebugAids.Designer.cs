@@ -101,7 +101,7 @@ namespace BribeLix
 			this.lblRadCheckDeviation.BackColor = Color.Transparent;
 			this.lblRadCheckDeviation.Font = new Font("LCD Display Grid", 18f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.lblRadCheckDeviation.ForeColor = Color.Black;
-			this.lblRadCheckDeviation.Location = new Point(263, POLLING_RATE_MS);
+			this.lblRadCheckDeviation.Location = new Point(263, 150);
 			this.lblRadCheckDeviation.Name = "lblRadCheckDeviation";
 			this.lblRadCheckDeviation.Size = new Size(169, 20);
 			this.lblRadCheckDeviation.TabIndex = 283;
@@ -280,7 +280,7 @@ namespace BribeLix
 			this.lblTherapidEbx.BackColor = Color.Transparent;
 			this.lblTherapidEbx.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.lblTherapidEbx.ForeColor = Color.Black;
-			this.lblTherapidEbx.Location = new Point(13, MSG_LENGTH);
+			this.lblTherapidEbx.Location = new Point(13, 64);
 			this.lblTherapidEbx.Name = "lblTherapidEbx";
 			this.lblTherapidEbx.Size = new Size(71, 16);
 			this.lblTherapidEbx.TabIndex = 665;
@@ -323,7 +323,7 @@ namespace BribeLix
 			this.lblStartMessage.TabIndex = 237;
 			this.lblStartMessage.Text = "CUMULATIVE DOSE:";
 			this.trackBar1.Location = new Point(1236, 848);
-			this.trackBar1.Maximum = TMR_SET_TIME_INIT_INTERVAL;
+			this.trackBar1.Maximum = 500;
 			this.trackBar1.Minimum = 5;
 			this.trackBar1.Name = "trackBar1";
 			this.trackBar1.Size = new Size(319, 45);
@@ -333,7 +333,7 @@ namespace BribeLix
 			this.button8.ForeColor = Color.Maroon;
 			this.button8.Location = new Point(1535, 517);
 			this.button8.Name = "button8";
-			this.button8.Size = new Size(238, SYS_ERR_BYTE_REF);
+			this.button8.Size = new Size(238, 41);
 			this.button8.TabIndex = 672;
 			this.button8.Text = "Simulate warmup";
 			this.button8.UseVisualStyleBackColor = true;

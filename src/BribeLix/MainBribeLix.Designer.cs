@@ -671,7 +671,7 @@ namespace BribeLix
             // 
             // tmrSetTime
             // 
-            this.tmrSetTime.Interval = WAIT_TIME_OUT;
+            this.tmrSetTime.Interval = SET_TIME_REPEAT_MS;
             this.tmrSetTime.Tick += new System.EventHandler(this.tmrSetTime_Tick);
             // 
             // tmr100msCountStartPress
@@ -681,7 +681,7 @@ namespace BribeLix
             // tmrRemoteDiagnostics
             // 
             this.tmrRemoteDiagnostics.Enabled = true;
-            this.tmrRemoteDiagnostics.Interval = MAX_DOSAGE;
+            this.tmrRemoteDiagnostics.Interval = 5000;
             this.tmrRemoteDiagnostics.Tick += new System.EventHandler(this.tmrRemoteDiagnostics_Tick);
             // 
             // tmrEthernetPolling
@@ -1005,7 +1005,7 @@ namespace BribeLix
             this.pbxReadyLight.InitialImage = global::BribeLix.Properties.Resources.Ready_LED_Off;
             this.pbxReadyLight.Location = new System.Drawing.Point(115, 871);
             this.pbxReadyLight.Name = "pbxReadyLight";
-            this.pbxReadyLight.Size = new System.Drawing.Size(DIG_IN_BYTE_REF, DIG_IN_BYTE_REF);
+            this.pbxReadyLight.Size = new System.Drawing.Size(48, 48);
             this.pbxReadyLight.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pbxReadyLight.TabIndex = 185;
             this.pbxReadyLight.TabStop = false;

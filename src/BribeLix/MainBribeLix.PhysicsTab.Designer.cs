@@ -866,7 +866,7 @@ namespace BribeLix
             this.label56.BackColor = System.Drawing.Color.Transparent;
             this.label56.Font = new System.Drawing.Font("LCD", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label56.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(40)))), ((int)(((byte)(40)))));
-            this.label56.Location = new System.Drawing.Point(689, NET_BUFF_SIZE);
+            this.label56.Location = new System.Drawing.Point(689, 256);
             this.label56.Name = "label56";
             this.label56.Size = new System.Drawing.Size(172, 15);
             this.label56.TabIndex = 1051;
