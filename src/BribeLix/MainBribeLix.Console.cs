@@ -36,7 +36,7 @@ namespace BribeLix
         private EthernetLink link;
         private BribeLixDb db;
         private DeviceStatus status;                 // the last status that polling read
-        private readonly double[,] doseRates = new double[101, 17];  // cGy/min by kV and physics-tab cell
+        private readonly double[,] doseRates = new double[101, APPLICATORS.Length];  // cGy/min by kV and physics-tab cell
         private int selectedKv = 100;
         private double setTime;                      // minutes
         private double lastSetTime;                  // set time of the last exposure, for recall
@@ -242,10 +242,9 @@ namespace BribeLix
             }
             lblPleaseWait.Visible = true;
             lblPleaseWait.Refresh();
-            double dose = DoseRate() * given;
             db.Execute("INSERT INTO treatments (treated, user, kv, ma, applicator, set_time, elapsed, backup_elapsed, set_dose, actual_dose) " +
                 "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)", DateTime.Now, Environment.UserName, selectedKv,
-                TUBE_CURRENT_MA, last == null ? 0 : last.Applicator, setTime, given, backup, DoseRate() * setTime, dose);
+                TUBE_CURRENT_MA, last == null ? 0 : last.Applicator, setTime, given, backup, DoseRate() * setTime, DoseRate() * given);
             lastSetTime = setTime;
             lblPleaseWait.Visible = false;
             if (chbxNeedKeySwitch.Checked)
@@ -406,16 +405,15 @@ namespace BribeLix
                 lblSRT_RAD_Check_error.Text = "RAD CHECK FAILED - NO DEVICE";
                 return;
             }
-            int kv = selectedKv;
-            Find("txt" + kv + "kvInput24").Text = reading.ToString();
-            db.Execute("UPDATE rad_check SET daily_value = @p0, daily_time = @p1 WHERE kv = @p2", reading, DateTime.Now, kv);
-            double reference = ReadDouble("SELECT ref_value FROM rad_check WHERE kv = @p0", kv);
+            Find("txt" + selectedKv + "kvInput24").Text = reading.ToString();
+            db.Execute("UPDATE rad_check SET daily_value = @p0, daily_time = @p1 WHERE kv = @p2", reading, DateTime.Now, selectedKv);
+            double reference = ReadDouble("SELECT ref_value FROM rad_check WHERE kv = @p0", selectedKv);
             double deviation = reference > 0 ? (reading - reference) / reference * 100 : 0;
-            Find("lbl" + kv + "kvDiffRChk").Text = deviation.ToString("0.00") + "%";
+            Find("lbl" + selectedKv + "kvDiffRChk").Text = deviation.ToString("0.00") + "%";
             lblRadCheckDeviation.Text = "DEVIATION: " + deviation.ToString("0.00") + "%";
             lblSRT_RAD_Check_error.Text = Math.Abs(deviation) > Settings.Default.RadCheckTolerance ? "RAD CHECK OUT OF TOLERANCE" : "";
             ShowRadCheckRequired();
-            db.Log(string.Format("rad check {0} kV: {1} ({2:0.00}%)", kv, reading, deviation));
+            db.Log(string.Format("rad check {0} kV: {1} ({2:0.00}%)", selectedKv, reading, deviation));
         }
 
         private void pbxDailyQC_MouseHover(object sender, EventArgs e)

@@ -111,7 +111,7 @@ namespace BribeLix
         {
             foreach (int kv in CONSOLE_KVS)
             {
-                for (int applicator = 0; applicator <= 16; applicator++) DoseRateBox(kv, applicator).Visible = kvs.Contains(kv);
+                for (int applicator = 0; applicator < APPLICATORS.Length; applicator++) DoseRateBox(kv, applicator).Visible = kvs.Contains(kv);
             }
         }
 
@@ -321,7 +321,7 @@ namespace BribeLix
         {
             pbxServiceSave.Image = Resources.ServiceSaveButtonUp;
             tabService_MouseDown(sender, null);
-            var cells = KVS.SelectMany(kv => Enumerable.Range(0, 17).Select(a => DoseRateBox(kv, a))).Where(b => b != null)
+            var cells = KVS.SelectMany(kv => Enumerable.Range(0, APPLICATORS.Length).Select(a => DoseRateBox(kv, a))).Where(b => b != null)
                 .Concat(db.Query("SELECT name FROM hvl").Rows.Cast<DataRow>().Select(r => Find("txtHVL" + r[0]) as TextBox).Where(b => b != null))
                 .Concat(KVS.Select(kv => (TextBox)Find("txtPhysicsFilament" + kv + "kvInput"))).ToList();
             TextBox bad = cells.FirstOrDefault(b => !double.TryParse(b.Text, out double v) || v < 0);
