@@ -12,7 +12,6 @@ namespace BribeLix
     {
         #region "flow control variables"
         private TextBox editingBox;                  // the physics cell open for editing
-        private int serviceKv;
         #endregion
 
         #region "service panel helpers"
@@ -115,19 +114,20 @@ namespace BribeLix
             }
         }
 
-        private void SelectServiceKv(object sender)
+        /// <summary>Marks the pressed service kV button; returns its kV.</summary>
+        private int SelectServiceKv(object sender)
         {
-            serviceKv = int.Parse(((Control)sender).Name.Replace("pbxService", "").Replace("kv", ""));
+            int serviceKv = int.Parse(((Control)sender).Name.Replace("pbxService", "").Replace("kv", ""));
             foreach (int kv in KVS)
             {
                 ((PictureBox)Find("pbxService" + kv + "kv")).Image = (System.Drawing.Image)Resources.ResourceManager.GetObject("_" + kv + "KV_Service_Mode___" + (kv == serviceKv ? "Down" : "Up"));
             }
+            return serviceKv;
         }
 
         private void ServiceKvChosen(object sender)
         {
-            SelectServiceKv(sender);
-            link.SetKv(serviceKv);
+            link.SetKv(SelectServiceKv(sender));
         }
 
         #endregion

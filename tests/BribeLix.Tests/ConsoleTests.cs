@@ -23,7 +23,7 @@ namespace BribeLix.Tests
         }
 
         [Fact]
-        public void SetTimeStepsRepeatsWhileHeldAndKeepsWithinZeroAndMaximumDose()
+        public void SetTimeRepeatsWhileHeldAndNeverGoesBelowZero()
         {
             using (var console = new Window())
             {

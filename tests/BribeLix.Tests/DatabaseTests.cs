@@ -28,7 +28,7 @@ namespace BribeLix.Tests
         }
 
         [Fact]
-        public void LogTabShowsWhatAJobWrote()
+        public void LogTabShowsTheNewestEntry()
         {
             using (var console = new Window())
             {
